@@ -18,7 +18,7 @@ public class LocalStringDatabase : MonoBehaviour
         JsonData itemData = JsonMapper.ToObject(textAsset.text);
         itemData = itemData["locallanguageData"];
 
-        //005. json파일 불러온 데이터가 들어가 있는지 테스트 하기 위해 로그 출력
+        //json파일 불러온 데이터가 들어가 있는지 테스트 하기 위해 로그 출력
         Debug.Log(string.Format("Start LanguageData. Total Count [{0}] (Data/locallanguageData)",
                                                     itemData.Count));
 
