@@ -26,11 +26,11 @@ public class LocalStringDatabase : MonoBehaviour
         {
             try
             {
-                languages[((string)itemData[i]["StrKey"])] = ((string)itemData[i][langType.ToString()]);
+                languages[(string)itemData[i]["StrKey"]] = (string)itemData[i][langType.ToString()];
             }
             catch (Exception)
             {
-                languages[((string)itemData[i]["StrKey"])] = ((string)itemData[i][LanguageType.English.ToString()]);
+                languages[(string)itemData[i]["StrKey"]] = (string)itemData[i][LanguageType.English.ToString()];
             }
         }
 
